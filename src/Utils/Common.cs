@@ -1,5 +1,3 @@
-using Gui.Utils;
-
 namespace Gui.Utils
 {
     public enum EConversionStatus
